@@ -131,6 +131,26 @@ namespace FLPRO32_V432
             base.Close();
         }
 
+        private void OK_Click(object sender, EventArgs e)
+        {
+            // Status 1 tells the caller to fill the buffer with the text as typed; the caller parses it.
+            Module1.BuffFillData = this.textBox1.Text;
+            Module1.DevSelupPower = 1;
+            base.Close();
+        }
+
+        private void LanguageDisplay()
+        {
+            // English is what InitializeComponent sets; only Chinese (1) changes the texts.
+            if (Module1.Language == 1)
+            {
+                this.label2.Text = "设置缓冲区全部数据 = 00/FF";
+                this.label1.Text = "数值:";
+                this.OK.Text = "确定";
+                this.NG.Text = "取消";
+            }
+        }
+
         protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             if (disposing)
