@@ -3,7 +3,6 @@ namespace FLPRO32_V432
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
 
     public partial class buff_fill : Form
@@ -151,7 +150,7 @@ namespace FLPRO32_V432
             }
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (disposing)
             {
