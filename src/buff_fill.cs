@@ -20,17 +20,17 @@ namespace FLPRO32_V432
 
         public buff_fill()
         {
-            // flag stays false if InitializeComponent throws, so the half-built form is disposed
+            // initialized stays false if InitializeComponent throws, so the half-built form is disposed
             // before the exception leaves the constructor.
-            bool flag = false;
+            bool initialized = false;
             try
             {
                 this.InitializeComponent();
-                flag = true;
+                initialized = true;
             }
             finally
             {
-                if (!flag)
+                if (!initialized)
                 {
                     base.Dispose(true);
                 }
